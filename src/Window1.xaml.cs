@@ -1,6 +1,5 @@
 namespace WpfApplication1
 {
-    using System.Collections;
     using System.Collections.Generic;
     using System.Windows;
 
